@@ -1,0 +1,36 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+
+public class ARviewScripts : MonoBehaviour
+{
+
+
+    void Start()
+    {
+     
+    }
+
+
+    void Update()
+    {
+        if (Input.GetKey(KeyCode.Escape))
+        {
+            SceneManager.LoadScene("MenuAR");
+        }
+    }
+
+
+    public void BackToMenu()
+    {
+        SceneManager.LoadScene("MenuAR");
+    }
+
+
+    public void RefreshScene()
+    {
+        SceneManager.LoadScene("ARview");
+    }
+
+}

@@ -1,0 +1,48 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using UnityEngine.XR.ARFoundation;
+using UnityEngine.XR.ARSubsystems;
+
+public partial class ObjectSpawner : MonoBehaviour {
+    private float placemantIndicatorActive = 2;
+
+    void Start() {
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
+        placementIndicator = FindObjectOfType<PlacementIndicator>();
+    }
+
+    void Update() {
+        if (Input.GetKey(KeyCode.Escape))
+        {
+            SceneManager.LoadScene("ARmenu");
+        }
+        if (Input.touchCount > 0 && Input.touches[0].phase == TouchPhase.Began)
+        {
+
+            if (placemantIndicatorActive == 1)
+            {
+                Instantiate(objectToSpawn, placementIndicator.transform.position, placementIndicator.transform.rotation);
+                placemantIndicatorActive++;
+
+            }else if (placemantIndicatorActive == 2)
+            {
+                Instantiate(objectToSpawn, placementIndicator.transform.position, placementIndicator.transform.rotation);
+                placemantIndicatorActive = 3;
+                placemantIndicatorObj.SetActive(false);
+            }
+
+        }
+    }
+
+    public void backToMenu()
+    {
+        SceneManager.LoadScene("ARmenu");
+    }
+
+    public void refreshAR()
+    {
+        SceneManager.LoadScene("ARview");
+    }
+
+}
