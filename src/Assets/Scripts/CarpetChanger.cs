@@ -1,6 +1,64 @@
 using UnityEngine;
 
 public partial class CarpetChanger : MonoBehaviour {
+    public Texture texture01;
+    public Texture texture02;
+    public Texture texture03;
+    public Texture texture04;
+    public Texture texture05;
+    public Texture texture06;
+    public Texture texture07;
+    public Texture texture08;
+    public Texture texture09;
+    public Texture texture10;
+    public Texture texture11;
+    public Texture texture12;
+    public Texture texture13;
+    public Texture texture14;
+    public Texture texture15;
+    public Texture texture16;
+    public Texture texture17;
+    public Texture texture18;
+    public Texture texture19;
+    public Texture texture20;
+    public Texture texture21;
+    public Texture texture22;
+    public Texture texture23;
+    public Texture texture24;
+    public Texture texture25;
+    public Texture texture26;
+    public Texture texture27;
+    public Texture texture28;
+    public Texture texture29;
+    public Texture texture30;
+    public Texture texture31;
+    public Texture texture32;
+    public Texture texture33;
+    public Texture texture34;
+    public Texture texture35;
+    public Texture texture36;
+    public Texture texture37;
+    public Texture texture38;
+    public Texture texture39;
+    public Texture texture40;
+    public Texture texture41;
+    public Texture texture42;
+    public Texture texture43;
+    public Texture texture44;
+    public Texture texture45;
+    public Texture texture46;
+    public Texture texture47;
+    public Texture texture48;
+    public Texture texture49;
+    public Texture texture50;
+    public Texture texture51;
+    public Texture texture52;
+    public Texture texture53;
+    public Texture texture54;
+    public Texture texture55;
+    public Texture texture56;
+    public Texture texture57;
+    private string SiteLink;
 
     public void ChangeTexture01()
     {

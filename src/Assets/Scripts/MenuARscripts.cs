@@ -3,6 +3,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 public partial class MenuARscripts : MonoBehaviour {
+    public GameObject ContactAnima;
 
 
 

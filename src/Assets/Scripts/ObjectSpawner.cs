@@ -5,6 +5,9 @@ using UnityEngine.XR.ARFoundation;
 using UnityEngine.XR.ARSubsystems;
 
 public partial class ObjectSpawner : MonoBehaviour {
+    public GameObject objectToSpawn;
+    public GameObject placemantIndicatorObj;
+    private PlacementIndicator placementIndicator;
     private float placemantIndicatorActive = 2;
 
     void Start() {

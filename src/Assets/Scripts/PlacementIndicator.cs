@@ -5,6 +5,8 @@ using UnityEngine.XR.ARFoundation;
 using UnityEngine.XR.ARSubsystems;
 
 public partial class PlacementIndicator : MonoBehaviour {
+    private ARRaycastManager rayManager;
+    private GameObject visual;
 
     void Start()
     {
