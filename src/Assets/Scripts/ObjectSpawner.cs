@@ -18,7 +18,7 @@ public partial class ObjectSpawner : MonoBehaviour {
     void Update() {
         if (Input.GetKey(KeyCode.Escape))
         {
-            SceneManager.LoadScene("ARmenu");
+            SceneManager.LoadScene("MenuAR");
         }
         if (Input.touchCount > 0 && Input.touches[0].phase == TouchPhase.Began)
         {
@@ -40,7 +40,7 @@ public partial class ObjectSpawner : MonoBehaviour {
 
     public void backToMenu()
     {
-        SceneManager.LoadScene("ARmenu");
+        SceneManager.LoadScene("MenuAR");
     }
 
     public void refreshAR()
