@@ -33,11 +33,12 @@ public static class Program
         }
     }
 
-    // One typed command, then one frame.
+    // One typed command, then one frame; between two commands no key is held.
     public static void Run(string command)
     {
         string[] words = command.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         Input.heldKeys.Clear();
+        Input.lastFrameKeys.Clear();
         Input.touches = new Touch[0];
         switch (words.FirstOrDefault())
         {
@@ -82,6 +83,7 @@ public static class Program
                 Call(behaviour, "Update");
             }
         }
+        Input.lastFrameKeys = new List<KeyCode>(Input.heldKeys);
         string scene = SceneManager.pending;
         SceneManager.pending = null;
         if (scene != null)

@@ -90,6 +90,17 @@ public class AppTests
             Assert.All(lines, line => Assert.Equal("LoadScene MenuAR", line));
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<MenuARscripts>());
         }
+        // The back key still held after the menu has loaded does not leave the app.
+        Program.Load("ARview");
+        Run("look");
+        StringWriter output = new StringWriter();
+        Console.SetOut(output);
+        Input.heldKeys.Add(KeyCode.Escape);
+        Program.Frame();
+        Program.Frame();
+        Program.Frame();
+        Assert.DoesNotContain("Quit", output.ToString());
+        Assert.NotNull(UnityEngine.Object.FindObjectOfType<MenuARscripts>());
     }
 
     [Fact]

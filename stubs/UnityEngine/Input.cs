@@ -6,8 +6,9 @@ namespace UnityEngine
 {
     public static class Input
     {
-        // Stand-in only: the keys held and the touches on the screen this frame, which the host sets.
+        // Stand-in only: the keys held and the touches on the screen this frame, and the keys held the frame before, which the host sets.
         public static List<KeyCode> heldKeys = new List<KeyCode>();
+        public static List<KeyCode> lastFrameKeys = new List<KeyCode>();
         public static Touch[] touches = new Touch[0];
 
         public static int touchCount
@@ -15,9 +16,9 @@ namespace UnityEngine
             get { return touches.Length; }
         }
 
-        public static bool GetKey(KeyCode key)
+        public static bool GetKeyDown(KeyCode key)
         {
-            return heldKeys.Contains(key);
+            return heldKeys.Contains(key) && !lastFrameKeys.Contains(key);
         }
     }
 

@@ -14,7 +14,7 @@ public partial class MenuARscripts : MonoBehaviour {
 
     void Update()
     {
-        if (Input.GetKey(KeyCode.Escape))
+        if (Input.GetKeyDown(KeyCode.Escape))
         {
             Application.Quit();
         }

@@ -16,7 +16,7 @@ public partial class ObjectSpawner : MonoBehaviour {
     }
 
     void Update() {
-        if (Input.GetKey(KeyCode.Escape))
+        if (Input.GetKeyDown(KeyCode.Escape))
         {
             SceneManager.LoadScene("MenuAR");
         }
