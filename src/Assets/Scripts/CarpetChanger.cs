@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CarpetChanger : MonoBehaviour {
+public class CarpetChanger : MonoBehaviour {
     public Texture texture01;
     public Texture texture02;
     public Texture texture03;

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-public partial class MenuARscripts : MonoBehaviour {
+public class MenuARscripts : MonoBehaviour {
     public GameObject ContactAnima;
 
 

@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using UnityEngine.XR.ARFoundation;
 using UnityEngine.XR.ARSubsystems;
 
-public partial class ObjectSpawner : MonoBehaviour {
+public class ObjectSpawner : MonoBehaviour {
     public GameObject objectToSpawn;
     public GameObject placemantIndicatorObj;
     private PlacementIndicator placementIndicator;

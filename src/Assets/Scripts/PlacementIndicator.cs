@@ -4,7 +4,7 @@ using UnityEngine.XR;
 using UnityEngine.XR.ARFoundation;
 using UnityEngine.XR.ARSubsystems;
 
-public partial class PlacementIndicator : MonoBehaviour {
+public class PlacementIndicator : MonoBehaviour {
     private ARRaycastManager rayManager;
     private GameObject visual;
 
